@@ -13,9 +13,9 @@ public class bord : MonoBehaviour {
 			// the camera.
 			transform.position = cam.ScreenToWorldPoint(new Vector3(0, 0, 8));
 		}else if(type == 2){
-			// Any type other than 1 or 2 leaves the position unchanged.
 			transform.position = cam.ScreenToWorldPoint(new Vector3(Screen.width, 0, 8));
 		}
+		// Any type other than 1 or 2 leaves the position unchanged.
 
 		
 	}
